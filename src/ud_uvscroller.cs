@@ -1,0 +1,24 @@
+using UnityEngine;
+
+public class ud_uvscroller : MonoBehaviour
+{
+	//MonoBehaviour
+	void Update () {
+		if ( msh == null ) msh = GetComponent<SkinnedMeshRenderer>() ; 
+		// texoff grows without bound, so at spd (1,0) it reaches 60 after one minute.
+		texoff += spd * Time.deltaTime ;
+		if ( wave == true ){ texoff_wave.x = Mathf.Sin(Time.time) * 0.3f ; texoff_wave.y = Mathf.Sin(Time.time*2f) * 0.1f ; }
+		
+		// Offset is base scroll plus sway; when wave is off, texoff_wave stays at its last value
+		// rather than returning to zero.
+		msh.material.SetTextureOffset("_MainTex", texoff+texoff_wave);
+		msh.material.SetTextureOffset("_BumpMap", texoff+texoff_wave);
+	}
+	
+	//変数
+	SkinnedMeshRenderer msh ;
+	public Vector2 spd = new Vector3(1,0) ;
+	public Vector2 texoff = Vector2.zero ;
+	public Vector2 texoff_wave = Vector2.zero ;
+	public bool wave = false ;
+}
