@@ -5,8 +5,9 @@ public class ud_uvscroller : MonoBehaviour
 	//MonoBehaviour
 	void Update () {
 		if ( msh == null ) msh = GetComponent<SkinnedMeshRenderer>() ; 
-		// texoff grows without bound, so at spd (1,0) it reaches 60 after one minute.
+		// Wrapping at 1 keeps float precision.
 		texoff += spd * Time.deltaTime ;
+		texoff.x %= 1 ; texoff.y %= 1 ;
 		if ( wave == true ){ texoff_wave.x = Mathf.Sin(Time.time) * 0.3f ; texoff_wave.y = Mathf.Sin(Time.time*2f) * 0.1f ; }
 		
 		// Offset is base scroll plus sway; when wave is off, texoff_wave stays at its last value
