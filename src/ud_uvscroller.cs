@@ -18,7 +18,7 @@ public class ud_uvscroller : MonoBehaviour
 	
 	//変数
 	SkinnedMeshRenderer msh ;
-	public Vector2 spd = new Vector3(1,0) ;
+	public Vector2 spd = new Vector2(1,0) ;
 	public Vector2 texoff = Vector2.zero ;
 	public Vector2 texoff_wave = Vector2.zero ;
 	public bool wave = false ;

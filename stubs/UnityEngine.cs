@@ -10,7 +10,6 @@ namespace UnityEngine
 		public static Vector2 operator + (Vector2 a, Vector2 b) => new (a.x + b.x, a.y + b.y) ;
 		public static Vector2 operator * (Vector2 a, float f) => new (a.x * f, a.y * f) ;
 	}
-	public record struct Vector3 (float x, float y) { public static implicit operator Vector2 (Vector3 v) => new (v.x, v.y) ; }
 	public static class Time { public static float deltaTime, time ; }
 	public static class Mathf { public static float Sin (float f) => (float)Math.Sin(f) ; }
 }
